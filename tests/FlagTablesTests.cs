@@ -20,11 +20,18 @@ public class FlagTablesTests
     public void WritesAreSeen()
     {
         var counter = FlagTables.Counter;
-        FlagTables.Counter = counter + 5;
-        FlagTables.PopFlags[5] = "x";
-        Assert.Equal(counter + 5, FlagTables.Counter);
-        Assert.Equal("x", FlagTables.PopFlags[5]);
-        FlagTables.Counter = counter;
-        FlagTables.PopFlags[5] = "is_sapient";
+        var flag = FlagTables.PopFlags[5];
+        try
+        {
+            FlagTables.Counter = counter + 5;
+            FlagTables.PopFlags[5] = "x";
+            Assert.Equal(counter + 5, FlagTables.Counter);
+            Assert.Equal("x", FlagTables.PopFlags[5]);
+        }
+        finally
+        {
+            FlagTables.Counter = counter;
+            FlagTables.PopFlags[5] = flag;
+        }
     }
 }
